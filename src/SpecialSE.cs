@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class SpecialSE :MonoBehaviour
+{
+    public SpecialSE()
+    {
+
+    }
+
+    private void Start()
+    {
+    }
+}
