@@ -783,6 +783,352 @@ public void MergeFrom(pb::CodedInputStream input) {
 }
 
 }
+
+public sealed class ItemRecordDataLocalPB : pb::IMessage<ItemRecordDataLocalPB> {
+private static readonly pb::MessageParser<ItemRecordDataLocalPB> _parser = new pb::MessageParser<ItemRecordDataLocalPB>(() => new ItemRecordDataLocalPB());
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public ItemRecordDataLocalPB() {
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public ItemRecordDataLocalPB(ItemRecordDataLocalPB other) : this() {
+  id_ = other.id_;
+  type_ = other.type_;
+  itemID_ = other.itemID_;
+  quantity_ = other.quantity_;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public static pb::MessageParser<ItemRecordDataLocalPB> Parser {
+  get { return _parser; }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public static pbr::MessageDescriptor Descriptor {
+  get { return global::LocalProto.LocalReflection.Descriptor.MessageTypes[3]; }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+pbr::MessageDescriptor pb::IMessage.Descriptor {
+  get { return Descriptor; }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public ItemRecordDataLocalPB Clone() {
+  return new ItemRecordDataLocalPB(this);
+}
+
+/// <summary>Field number for the "Id" field.</summary>
+public const int IdFieldNumber = 1;
+private string id_ = "";
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public string Id {
+  get { return id_; }
+  set {
+    id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+  }
+}
+
+/// <summary>Field number for the "Type" field.</summary>
+public const int TypeFieldNumber = 2;
+private int type_;
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public int Type {
+  get { return type_; }
+  set {
+    type_ = value;
+  }
+}
+
+/// <summary>Field number for the "ItemID" field.</summary>
+public const int ItemIDFieldNumber = 3;
+private string itemID_ = "";
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public string ItemID {
+  get { return itemID_; }
+  set {
+    itemID_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+  }
+}
+
+/// <summary>Field number for the "Quantity" field.</summary>
+public const int QuantityFieldNumber = 4;
+private int quantity_;
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public int Quantity {
+  get { return quantity_; }
+  set {
+    quantity_ = value;
+  }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public override bool Equals(object other) {
+  return Equals(other as ItemRecordDataLocalPB);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public bool Equals(ItemRecordDataLocalPB other) {
+  if (ReferenceEquals(other, null)) {
+    return false;
+  }
+  if (ReferenceEquals(other, this)) {
+    return true;
+  }
+  if (Id != other.Id) return false;
+  if (Type != other.Type) return false;
+  if (ItemID != other.ItemID) return false;
+  if (Quantity != other.Quantity) return false;
+  return true;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public override int GetHashCode() {
+  int hash = 1;
+  if (Id.Length != 0) hash ^= Id.GetHashCode();
+  if (Type != 0) hash ^= Type.GetHashCode();
+  if (ItemID.Length != 0) hash ^= ItemID.GetHashCode();
+  if (Quantity != 0) hash ^= Quantity.GetHashCode();
+  return hash;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public override string ToString() {
+  return pb::JsonFormatter.ToDiagnosticString(this);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public void WriteTo(pb::CodedOutputStream output) {
+  if (Id.Length != 0) {
+    output.WriteRawTag(10);
+    output.WriteString(Id);
+  }
+  if (Type != 0) {
+    output.WriteRawTag(16);
+    output.WriteInt32(Type);
+  }
+  if (ItemID.Length != 0) {
+    output.WriteRawTag(26);
+    output.WriteString(ItemID);
+  }
+  if (Quantity != 0) {
+    output.WriteRawTag(32);
+    output.WriteInt32(Quantity);
+  }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public int CalculateSize() {
+  int size = 0;
+  if (Id.Length != 0) {
+    size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+  }
+  if (Type != 0) {
+    size += 1 + pb::CodedOutputStream.ComputeInt32Size(Type);
+  }
+  if (ItemID.Length != 0) {
+    size += 1 + pb::CodedOutputStream.ComputeStringSize(ItemID);
+  }
+  if (Quantity != 0) {
+    size += 1 + pb::CodedOutputStream.ComputeInt32Size(Quantity);
+  }
+  return size;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public void MergeFrom(ItemRecordDataLocalPB other) {
+  if (other == null) {
+    return;
+  }
+  if (other.Id.Length != 0) {
+    Id = other.Id;
+  }
+  if (other.Type != 0) {
+    Type = other.Type;
+  }
+  if (other.ItemID.Length != 0) {
+    ItemID = other.ItemID;
+  }
+  if (other.Quantity != 0) {
+    Quantity = other.Quantity;
+  }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public void MergeFrom(pb::CodedInputStream input) {
+  uint tag;
+  while ((tag = input.ReadTag()) != 0) {
+    switch(tag) {
+      default:
+        input.SkipLastField();
+        break;
+      case 10: {
+        Id = input.ReadString();
+        break;
+      }
+      case 16: {
+        Type = input.ReadInt32();
+        break;
+      }
+      case 26: {
+        ItemID = input.ReadString();
+        break;
+      }
+      case 32: {
+        Quantity = input.ReadInt32();
+        break;
+      }
+    }
+  }
+}
+
+}
+
+public sealed class EquipDataLocalPB : pb::IMessage<EquipDataLocalPB> {
+private static readonly pb::MessageParser<EquipDataLocalPB> _parser = new pb::MessageParser<EquipDataLocalPB>(() => new EquipDataLocalPB());
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public EquipDataLocalPB() {
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public EquipDataLocalPB(EquipDataLocalPB other) : this() {
+  id_ = other.id_;
+  own_ = other.own_;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public static pb::MessageParser<EquipDataLocalPB> Parser {
+  get { return _parser; }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public static pbr::MessageDescriptor Descriptor {
+  get { return global::LocalProto.LocalReflection.Descriptor.MessageTypes[4]; }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+pbr::MessageDescriptor pb::IMessage.Descriptor {
+  get { return Descriptor; }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public EquipDataLocalPB Clone() {
+  return new EquipDataLocalPB(this);
+}
+
+/// <summary>Field number for the "Id" field.</summary>
+public const int IdFieldNumber = 1;
+private string id_ = "";
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public string Id {
+  get { return id_; }
+  set {
+    id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+  }
+}
+
+/// <summary>Field number for the "Own" field.</summary>
+public const int OwnFieldNumber = 2;
+private bool own_;
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public bool Own {
+  get { return own_; }
+  set {
+    own_ = value;
+  }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public override bool Equals(object other) {
+  return Equals(other as EquipDataLocalPB);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public bool Equals(EquipDataLocalPB other) {
+  if (ReferenceEquals(other, null)) {
+    return false;
+  }
+  if (ReferenceEquals(other, this)) {
+    return true;
+  }
+  if (Id != other.Id) return false;
+  if (Own != other.Own) return false;
+  return true;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public override int GetHashCode() {
+  int hash = 1;
+  if (Id.Length != 0) hash ^= Id.GetHashCode();
+  if (Own != false) hash ^= Own.GetHashCode();
+  return hash;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public override string ToString() {
+  return pb::JsonFormatter.ToDiagnosticString(this);
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public void WriteTo(pb::CodedOutputStream output) {
+  if (Id.Length != 0) {
+    output.WriteRawTag(10);
+    output.WriteString(Id);
+  }
+  if (Own != false) {
+    output.WriteRawTag(16);
+    output.WriteBool(Own);
+  }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public int CalculateSize() {
+  int size = 0;
+  if (Id.Length != 0) {
+    size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+  }
+  if (Own != false) {
+    size += 1 + 1;
+  }
+  return size;
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public void MergeFrom(EquipDataLocalPB other) {
+  if (other == null) {
+    return;
+  }
+  if (other.Id.Length != 0) {
+    Id = other.Id;
+  }
+  if (other.Own != false) {
+    Own = other.Own;
+  }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+public void MergeFrom(pb::CodedInputStream input) {
+  uint tag;
+  while ((tag = input.ReadTag()) != 0) {
+    switch(tag) {
+      default:
+        input.SkipLastField();
+        break;
+      case 10: {
+        Id = input.ReadString();
+        break;
+      }
+      case 16: {
+        Own = input.ReadBool();
+        break;
+      }
+    }
+  }
+}
+
+}
 	#endregion
 
 }

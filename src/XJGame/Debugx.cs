@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace XJGame
+{
+    public static class Debugx
+    {
+        public static void LogError(object message)
+        {
+            Debug.LogError(message);
+        }
+    }
+}

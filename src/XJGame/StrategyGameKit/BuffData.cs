@@ -1,0 +1,15 @@
+namespace XJGame.StrategyGameKit
+{
+    public enum BuffType
+    {
+        Buff_InfiniteDefence
+    }
+
+    public class BuffData
+    {
+        public BuffType buffType;
+        public float duration;
+        public string effectResourcePath;
+        public float value;
+    }
+}

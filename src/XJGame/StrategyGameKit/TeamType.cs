@@ -1,0 +1,8 @@
+namespace XJGame.StrategyGameKit
+{
+    public enum TeamType
+    {
+        Teammate,
+        Opponent
+    }
+}
