@@ -9,6 +9,7 @@ public static class Program
     public static void Main(string[] args)
     {
         Scene.Build(Array.IndexOf(args, "TextScene") >= 0);
+        Host.Frame();
         string line;
         while ((line = Console.ReadLine()) != null)
         {

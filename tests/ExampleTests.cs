@@ -19,10 +19,10 @@ public class ExampleTests
     [Fact]
     public void StartShowsThePlayerThatRightArrowMovesAndTheTestSceneRunsQwerty()
     {
-        string fight = Run("\nshow\nRightArrow *30\nshow\n");
+        string fight = Run("show\nRightArrow *30\nshow\n");
         Assert.Contains("FightScene/Player(Clone) (0.00, -1.50, 0.00)", fight);
         Assert.Contains("FightScene/Player(Clone) (3.00, -1.50, 0.00)", fight);
 
-        Assert.Contains("UIRoot/Text (0.00, 0.00, 0.00) \"TextScene\"", Run("*12\nshow\n", "TextScene"));
+        Assert.Contains("UIRoot/Text (0.00, 0.00, 0.00) \"TextScene\"", Run("*11\nshow\n", "TextScene"));
     }
 }
