@@ -42,7 +42,7 @@ namespace UnityEngine
             for (int i = 0; i < count; i++)
             {
                 Input.Set(keys, i == 0, i == 0 && (mouse || click != null));
-                foreach (MonoBehaviour script in Scripts())
+                foreach (MonoBehaviour script in Object.FindObjectsOfType<MonoBehaviour>())
                 {
                     if (!script.started && script.enabled)
                     {
@@ -68,7 +68,7 @@ namespace UnityEngine
                 {
                     Send(clicked, "OnMouseDown");
                 }
-                foreach (MonoBehaviour script in Scripts())
+                foreach (MonoBehaviour script in Object.FindObjectsOfType<MonoBehaviour>())
                 {
                     if (script.started && script.enabled && script.gameObject.activeInHierarchy)
                     {
@@ -131,22 +131,6 @@ namespace UnityEngine
             {
                 routines.Remove(routine);
             }
-        }
-
-        private static List<MonoBehaviour> Scripts()
-        {
-            List<MonoBehaviour> scripts = new List<MonoBehaviour>();
-            foreach (GameObject go in ActiveObjects())
-            {
-                foreach (Component component in go.components)
-                {
-                    if (component is MonoBehaviour script)
-                    {
-                        scripts.Add(script);
-                    }
-                }
-            }
-            return scripts;
         }
 
         private static void Send(GameObject target, string message, params object[] args)
