@@ -4,6 +4,10 @@ using XJGame.StrategyGameKit;
 
 public class StageTrigger : PoolObject {
     private string stageToJump;
+    /// <summary>
+    /// 玩家是否在触发器内，每个物理帧重新判断
+    /// </summary>
+    private bool playerInside;
     private static string path = "Prefab/BackGround/StageTrigger";
     /// <summary>
     /// 销毁所有关卡触发器 战斗结束后回调
@@ -36,11 +40,21 @@ public class StageTrigger : PoolObject {
         {
             if (character is Player)
             {
-                if (Input.GetMouseButtonDown(0))
-                {
-                    FightSceneManager.Instance.Reset(stageToJump);
-                }
+                playerInside = true;
             }
+        }
+    }
+
+    private void FixedUpdate()
+    {
+        playerInside = false;
+    }
+
+    private void Update()
+    {
+        if (playerInside && Input.GetMouseButtonDown(0))
+        {
+            FightSceneManager.Instance.Reset(stageToJump);
         }
     }
 }

@@ -50,7 +50,8 @@ namespace UnityEngine
                         script.Send("Start");
                     }
                 }
-                // No physics: overlapping unit boxes around colliders stand for touching triggers.
+                // One physics step a frame (FixedUpdate), with no physics engine: overlapping unit boxes around colliders stand for touching triggers.
+                SendToScripts("FixedUpdate");
                 Collider2D[] colliders = Object.FindObjectsOfType<Collider2D>();
                 foreach (Collider2D other in colliders)
                 {
@@ -68,13 +69,7 @@ namespace UnityEngine
                 {
                     Send(clicked, "OnMouseDown");
                 }
-                foreach (MonoBehaviour script in Object.FindObjectsOfType<MonoBehaviour>())
-                {
-                    if (script.started && script.enabled && script.gameObject.activeInHierarchy)
-                    {
-                        script.Send("Update");
-                    }
-                }
+                SendToScripts("Update");
                 foreach (Routine routine in routines.ToArray())
                 {
                     if (routine.frame < Time.frameCount && Time.time >= routine.resumeAt - epsilon)
@@ -130,6 +125,17 @@ namespace UnityEngine
             else
             {
                 routines.Remove(routine);
+            }
+        }
+
+        private static void SendToScripts(string message)
+        {
+            foreach (MonoBehaviour script in Object.FindObjectsOfType<MonoBehaviour>())
+            {
+                if (script.started && script.enabled && script.gameObject.activeInHierarchy)
+                {
+                    script.Send(message);
+                }
             }
         }
 
