@@ -233,7 +233,7 @@ public sealed class StorySystem : MonoBehaviour
         {
             if (transform.Find(copy[i].gameObject.name) == null)
             {
-                GameObject go = Resources.Load("Prefab/StoryScript/" + copy[i].gameObject.name) as GameObject;
+                GameObject go = Resources.Load(storyPrefabPath + copy[i].gameObject.name) as GameObject;
                 go = Instantiate(go, transform);
                 story = go.GetComponent<Story>();
                 story.name = copy[i].gameObject.name;
