@@ -119,7 +119,7 @@ public sealed class StorySystem : MonoBehaviour
 
     public void SaveStoryHeader()
     {
-        string[] a = new string[StoryHeader.Count];
+        string[] headerNames = new string[StoryHeader.Count];
         int index = 0;
         for (int j = 0; j < StoryHeader.Count; j++)
         {
@@ -127,12 +127,12 @@ public sealed class StorySystem : MonoBehaviour
             {
                 if (Stories[i].Equals(StoryHeader[j]))
                 {
-                    a[index] = Stories[i].name;
+                    headerNames[index] = Stories[i].name;
                     index++;
                 }
             }
         }
-        PlayerPrefsX.SetStringArray("StoryHeader", a);
+        PlayerPrefsX.SetStringArray("StoryHeader", headerNames);
     }
 
     /// <summary>
@@ -149,12 +149,12 @@ public sealed class StorySystem : MonoBehaviour
             StoryHeader = new List<Story>(4);
         }
 
-        string[] a = PlayerPrefsX.GetStringArray("StoryHeader");
+        string[] headerNames = PlayerPrefsX.GetStringArray("StoryHeader");
         for (int i = 0; i < Stories.Count; i++)
         {
-            for (int j = 0; j < a.Length; j++)
+            for (int j = 0; j < headerNames.Length; j++)
             {
-                if (a[j].Equals(Stories[i].name))
+                if (headerNames[j].Equals(Stories[i].name))
                 {
                     StoryHeader.Add(Stories[i]);
                 }
