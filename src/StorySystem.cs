@@ -217,7 +217,6 @@ public sealed class StorySystem : MonoBehaviour
         }
         //将队列中的剧情和与剧情上下文
         List<Story> copy = new List<Story>(10);
-        copy.Clear();
         for (int i = 0; i < Stories.Count; i++)
         {
             for (int j = 0; j < StoryHeader.Count; j++)
