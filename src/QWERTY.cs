@@ -47,8 +47,7 @@ public class QWERTY : MonoBehaviour
             data.npcData = GameData.Instance.nPCDataDictionary["10001"];
             data.Id = data.monsterData.Id;
             data.resourceFileName = data.monsterData.resourceFileName;
-            Character character = CharacterLoader.Instance.GenerateOneUnit(data, TeamType.Opponent, new BornConfig(Vector3.zero));
-            this.character = character;
+            character = CharacterLoader.Instance.GenerateOneUnit(data, TeamType.Opponent, new BornConfig(Vector3.zero));
             BuffData buffData = new BuffData();
             buffData.buffType = BuffType.Buff_InfiniteDefence;
             buffData.duration = 9999;
@@ -57,11 +56,10 @@ public class QWERTY : MonoBehaviour
             BuffSystem.GetInstance().AddSingleBuff(new BuffInfo(buffData), character, character);
             character.transform.position = new Vector3(Random.Range(7f, 12), -1.5f, 0);
             Invoke("BeRagdoll", Time.deltaTime * 5);
-            var t = character.transform;
 
             character.transform.SetParent(GameObject.Find("Cross").transform);
             character.transform.Find("Skeleton/yao/shenti2/shenti1").GetComponent<HingeJoint2D>().connectedBody = GameObject.Find("Cross").transform.GetChild(0).GetComponent<Rigidbody2D>();
-            Destroy(t.GetComponent<BaseAI>());
+            Destroy(character.GetComponent<BaseAI>());
         }
     }
 
