@@ -31,7 +31,6 @@ public class Treasure : PoolObject
         this.propertyIndex = propertyIndex;
         canPick = false;
         InvokeRepeating("Check", 0, 0.3f);
-        canPick = false;
     }
 
     public void DestroySelf()
